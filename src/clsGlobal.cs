@@ -71,11 +71,11 @@ namespace PDFUnlockerTool
 		/// </summary>
 		public void GetSettings()
 		{
-			UserPassword = PDFUnlockerTool.Properties.Settings.Default.UserPassword.ToString().Trim();
+			UserPassword = PDFUnlockerTool.Properties.Settings.Default.UserPassword.Trim();
 
-			OwnerPassword = PDFUnlockerTool.Properties.Settings.Default.OwnerPassword.ToString().Trim();
+			OwnerPassword = PDFUnlockerTool.Properties.Settings.Default.OwnerPassword.Trim();
 
-			DefaultDirectory = PDFUnlockerTool.Properties.Settings.Default.DefaultDirectory.ToString().Trim();
+			DefaultDirectory = PDFUnlockerTool.Properties.Settings.Default.DefaultDirectory.Trim();
 		}
 
 		/// <summary>
